@@ -40,7 +40,7 @@ namespace QuadaVel.MathUtility
 				Vector2 offset = new Vector2(-dn.y, dn.x);
 
 				if (h < 1e-6f)
-					{
+				{
 					p1 = p0;
 					return 1;
 				}
